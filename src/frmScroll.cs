@@ -2,12 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using DevNet.Logger.Extensions;
 using DevNet.Common.Json;
 using System.Data;
 using System.Threading;
 using Timer = System.Windows.Forms.Timer;
-using DevNet.Common.Encry;
 using System.Collections;
 using QUANEDEX.CaltaNix.Common;
 
@@ -32,7 +30,7 @@ namespace QUANEDEX.CaltaNix
         /// <summary>
         /// Rows waiting to be shown. The fetch fills it and timerMain_Tick takes one row per tick.
         /// </summary>
-        Queue<DataRow> queueDR = new Queue<DataRow>();
+        ThreadSafeQueue<DataRow> queueDR = new ThreadSafeQueue<DataRow>();
         /// <summary>
         /// Laid-out panels that found no free lane. Their timer is off but their Tag is still set,
         /// so getPanel will not hand them out again.
@@ -90,12 +88,12 @@ namespace QUANEDEX.CaltaNix
 
 
         /// <summary>
-        /// Polls every ActConfig.Interval milliseconds until EnabledTimer(false) is called.
+        /// Polls every ActConfig.Interval seconds until EnabledTimer(false) is called.
         /// </summary>
         private void getData()
         {
             t = new System.Timers.Timer();
-            t.Interval = ActConfig.Interval;
+            t.Interval = ActConfig.Interval * 1000;
             t.Elapsed += new System.Timers.ElapsedEventHandler(t_Elapsed);
 
             t.Enabled = true;
@@ -248,7 +246,7 @@ namespace QUANEDEX.CaltaNix
                                     #endregion
 
                                     #region 随机
-                                    int rcount = dtTmpData.Rows.Count - 1;
+                                    int rcount = dtTmpData.Rows.Count;
                                     List<int> lstrnd = new List<int>();
                                     int rand = new Random().Next(0, rcount);
                                     DataTable dt2 = dtTmpData.Clone();
@@ -937,7 +935,7 @@ namespace QUANEDEX.CaltaNix
             // label beside a 180 px picture gets top (180 - 60) / 2 + 5 = 65.
             if (Ecpthoto != null)
             {
-                foreach (Control cx in p.Controls)
+                foreach (System.Windows.Forms.Control cx in p.Controls)
                     if (cx is ScrollLabel)
                     {
                         cx.Top = (Ecpthoto.Size.Height - cx.Height) / 2 + 5;

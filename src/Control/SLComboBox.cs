@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace QUANEDEX.CaltaNix.Control
+{
+    public class SLComboBox : ComboBox
+    {
+    }
+}

@@ -13,13 +13,14 @@ using Xunit;
 namespace MessageWall.Tests
 {
     /// <summary>
-    /// Starts each test without saved settings, runs the stand-in backend and opens the main
-    /// window as Program does; closes every window afterwards.
+    /// Starts each test without saved settings, runs the stand-in backend (its messages file beside
+    /// the tests, with the placeholder pictures of stubs/) and opens the main window as Program
+    /// does; closes every window afterwards.
     /// </summary>
     public abstract class Harness : IDisposable
     {
         public const string Api = "http://127.0.0.1:18091/api?hdid=1";
-        static readonly string messagesFile = Path.Combine(Path.GetTempPath(), "messagewall-tests.json");
+        static readonly string messagesFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "messages.json");
         static MessageServer.MessageServer server;
         protected static readonly string ConfigFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ActConfig.xml");
         const BindingFlags All = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;

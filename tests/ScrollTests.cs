@@ -42,6 +42,11 @@ namespace MessageWall.Tests
             return ids;
         }
 
+        static IEnumerable<string> StoredIds(frmScroll frm)
+        {
+            return frm.dtTmpData.Rows.Cast<DataRow>().Select(r => r["id"].ToString());
+        }
+
         static IEnumerable<string> Ids(int from, int to)
         {
             return Enumerable.Range(from, to - from + 1).Select(i => i.ToString());
@@ -56,7 +61,7 @@ namespace MessageWall.Tests
             Messages("[" + Message(3) + "," + Message(1) + "," + Message(2) + "]");
 
             Assert.Equal(Ids(1, 3), Fetch(frm));
-            Assert.Equal(Ids(1, 3), frm.dtTmpData.Rows.Cast<DataRow>().Select(r => r["id"].ToString()));
+            Assert.Equal(Ids(1, 3), StoredIds(frm));
             Assert.Equal(3, frm.ActConfig.MsgID);
             ActConfig saved = new ActConfig();
             saved.LoadConfigData();
@@ -65,9 +70,9 @@ namespace MessageWall.Tests
             Messages("[" + string.Join(",", Enumerable.Range(1, 60).Select(i => Message(i))) + "]");
             Assert.Equal(Ids(4, 54), Fetch(frm));
             Assert.Equal(54, frm.ActConfig.MsgID);
-            Assert.Equal(Ids(5, 54), frm.dtTmpData.Rows.Cast<DataRow>().Select(r => r["id"].ToString()));
+            Assert.Equal(Ids(5, 54), StoredIds(frm));
             Assert.Equal(Ids(55, 60), Fetch(frm));
-            Assert.Equal(Ids(11, 60), frm.dtTmpData.Rows.Cast<DataRow>().Select(r => r["id"].ToString()));
+            Assert.Equal(Ids(11, 60), StoredIds(frm));
         }
 
         [Fact]

@@ -179,7 +179,9 @@ namespace QUANEDEX.CaltaNix
             config.ShowMsgPic = radshowpic.Checked;
             config.ShowHeaderImg = radShowHeader.Checked;
             config.ShowNick = radShowNC.Checked;
-            config.Interval = System.Convert.ToInt32(cmbInterval.Text);
+            int interval;
+            if (int.TryParse(cmbInterval.Text, out interval))
+                config.Interval = interval;
             config.IsCycle = radxh.Checked;
             config.CycleMode = cmbxh.Text;
             c = pnlxxbg.BackColor;

@@ -248,7 +248,8 @@ namespace QUANEDEX.CaltaNix
                                     #region 随机
                                     int rcount = dtTmpData.Rows.Count;
                                     List<int> lstrnd = new List<int>();
-                                    int rand = new Random().Next(0, rcount);
+                                    Random rnd = new Random();
+                                    int rand = rnd.Next(0, rcount);
                                     DataTable dt2 = dtTmpData.Clone();
 
                                     // Collects up to 6 distinct row indexes, or gives up after
@@ -272,7 +273,7 @@ namespace QUANEDEX.CaltaNix
                                                 break;
                                         }
 
-                                        rand = new Random().Next(0, rcount);
+                                        rand = rnd.Next(0, rcount);
                                     }
 
                                     foreach (DataRow dr in dt2.Rows)
@@ -336,7 +337,11 @@ namespace QUANEDEX.CaltaNix
                             sp.Left = getLeft(sp);
                             sp.Top = 0;
                             Controls.Add(sp);
-                            lstpanel.Add(tmr, sp);
+                            // getRunPanel walks lstpanel on the fetch thread.
+                            lock (lstpanel)
+                            {
+                                lstpanel.Add(tmr, sp);
+                            }
                         }
                         else
                         {
@@ -462,10 +467,13 @@ namespace QUANEDEX.CaltaNix
         private int getRunPanel()
         {
             int i = 0;
-            foreach (Timer tmr in lstpanel.Keys)
+            lock (lstpanel)
             {
-                if (tmr.Enabled || tmr.Tag != null)
-                    i++;
+                foreach (Timer tmr in lstpanel.Keys)
+                {
+                    if (tmr.Enabled || tmr.Tag != null)
+                        i++;
+                }
             }
             return i;
         }
@@ -618,7 +626,7 @@ namespace QUANEDEX.CaltaNix
                         {
                             if ((top >= sp.Top && top <= (sp.Top + sp.Height)) || (btm >= sp.Top && btm <= (sp.Top + sp.Height)))
                             {
-                                if (sp.Left > 0 && (sp.Left + sp.Width) < p.Left)
+                                if (sp.Left > 0 && (p.Left + p.Width) < sp.Left)
                                 {
 
                                 }
@@ -766,7 +774,13 @@ namespace QUANEDEX.CaltaNix
 
             efont = new System.Drawing.Font(font, size);
 
-            // The panel may be reused, so controls from the previous message are removed.
+            // The panel may be reused, so controls from the previous message are removed and
+            // disposed, and so is their font, which the first of them, the sample label, holds.
+            System.Drawing.Font oldfont = p.Controls.Count > 0 ? p.Controls[0].Font : null;
+            while (p.Controls.Count > 0)
+                p.Controls[0].Dispose();
+            if (oldfont != null)
+                oldfont.Dispose();
             p.Controls.Clear();
             string richTxt = dr["content"].ToString();
             string nickname = dr["nickname"].ToString();

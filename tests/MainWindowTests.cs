@@ -70,6 +70,16 @@ namespace MessageWall.Tests
             Assert.Equal(10, saved.Interval);
             Assert.True(saved.IsCycle);
             Assert.False(saved.ShowNick);
+
+            // A frequency box left empty keeps the saved frequency.
+            Find<ComboBox>(main, "cmbInterval").SelectedIndex = -1;
+            using (Boxes boxes = new Boxes())
+            {
+                Find<Button>(main, "btnSave").PerformClick();
+                Assert.Equal(new[] { "设置保存成功" }, boxes.Texts);
+            }
+            saved.LoadConfigData();
+            Assert.Equal(10, saved.Interval);
         }
 
         [Fact]

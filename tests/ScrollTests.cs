@@ -151,6 +151,7 @@ namespace MessageWall.Tests
             queue.Enqueue(Row(frm.dtTmpData, 2, content, "http://127.0.0.1:18091/avatar.png"));
             Call(frm, "timerMain_Tick", null, EventArgs.Empty);
             Assert.Same(sp, panels.Values.Single());
+            Assert.All(labels, l => Assert.True(l.IsDisposed));
             pics = sp.Controls.OfType<ScrollPic>().ToList();
             Assert.Equal(3, pics.Count);
             Assert.Equal(new System.Drawing.Size(3 * h, 3 * h), pics[2].Size);

@@ -51,36 +51,36 @@ namespace QUANEDEX.CaltaNix
                 radFontColor.Checked = true;
 
             var arrfontcolor = config.FontColor.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
-            var aa2 = 0;
+            var aa = 0;
             var rr = 0;
             var gg = 0;
             var bb = 0;
             if (arrfontcolor.Length > 0)
-                aa2 = System.Convert.ToInt32(arrfontcolor[0].Trim());
+                aa = System.Convert.ToInt32(arrfontcolor[0].Trim());
             if (arrfontcolor.Length > 1)
                 rr = System.Convert.ToInt32(arrfontcolor[1].Trim());
             if (arrfontcolor.Length > 2)
                 gg = System.Convert.ToInt32(arrfontcolor[2].Trim());
             if (arrfontcolor.Length > 3)
                 bb = System.Convert.ToInt32(arrfontcolor[3].Trim());
-            pnlColor.BackColor = System.Drawing.Color.FromArgb(aa2, rr, gg, bb);
+            pnlColor.BackColor = System.Drawing.Color.FromArgb(aa, rr, gg, bb);
 
             if (!string.IsNullOrEmpty(config.MsgBackColor))
             {
                 var arrbgcolor = config.MsgBackColor.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
-                aa2 = 0;
+                aa = 0;
                 rr = 0;
                 gg = 0;
                 bb = 0;
                 if (arrbgcolor.Length > 0)
-                    aa2 = System.Convert.ToInt32(arrbgcolor[0].Trim());
+                    aa = System.Convert.ToInt32(arrbgcolor[0].Trim());
                 if (arrbgcolor.Length > 1)
                     rr = System.Convert.ToInt32(arrbgcolor[1].Trim());
                 if (arrbgcolor.Length > 2)
                     gg = System.Convert.ToInt32(arrbgcolor[2].Trim());
                 if (arrbgcolor.Length > 3)
                     bb = System.Convert.ToInt32(arrbgcolor[3].Trim());
-                pnlxxbg.BackColor = System.Drawing.Color.FromArgb(aa2, rr, gg, bb);
+                pnlxxbg.BackColor = System.Drawing.Color.FromArgb(aa, rr, gg, bb);
             }
             cmbSpeed.Text = config.Speed;
             cmbScroll.Text = config.Scroll;

@@ -705,21 +705,20 @@ namespace QUANEDEX.CaltaNix
             {
                 if (!string.IsNullOrEmpty(ActConfig.FontColor))
                 {
-                    // Color.FromArgb takes alpha first. The first listed number becomes alpha and
-                    // the fourth becomes blue. Missing entries are 0, and a value outside 0-255
-                    // throws.
+                    // Stored as "A,R,G,B", as frmMain writes it. Missing entries are 0, and a
+                    // value outside 0-255 throws.
                     string[] colors = ActConfig.FontColor.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
-                    int R = 0, G = 0, B = 0, A = 0;
+                    int A = 0, R = 0, G = 0, B = 0;
                     if (colors.Length > 0)
-                        R = Convert.ToInt32(colors[0].Trim());
+                        A = Convert.ToInt32(colors[0].Trim());
                     if (colors.Length > 1)
-                        G = Convert.ToInt32(colors[1].Trim());
+                        R = Convert.ToInt32(colors[1].Trim());
                     if (colors.Length > 2)
-                        B = Convert.ToInt32(colors[2].Trim());
+                        G = Convert.ToInt32(colors[2].Trim());
                     if (colors.Length > 3)
-                        A = Convert.ToInt32(colors[3].Trim());
+                        B = Convert.ToInt32(colors[3].Trim());
 
-                    color = Color.FromArgb(R, G, B, A);
+                    color = Color.FromArgb(A, R, G, B);
                     if (color == SystemColors.Control || color == this.TransparencyKey)
                         color = Color.White;
                 }
@@ -728,17 +727,17 @@ namespace QUANEDEX.CaltaNix
             if (!string.IsNullOrEmpty(ActConfig.MsgBackColor))
             {
                 string[] colors = ActConfig.MsgBackColor.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
-                int R = 0, G = 0, B = 0, A = 0;
+                int A = 0, R = 0, G = 0, B = 0;
                 if (colors.Length > 0)
-                    R = Convert.ToInt32(colors[0].Trim());
+                    A = Convert.ToInt32(colors[0].Trim());
                 if (colors.Length > 1)
-                    G = Convert.ToInt32(colors[1].Trim());
+                    R = Convert.ToInt32(colors[1].Trim());
                 if (colors.Length > 2)
-                    B = Convert.ToInt32(colors[2].Trim());
+                    G = Convert.ToInt32(colors[2].Trim());
                 if (colors.Length > 3)
-                    A = Convert.ToInt32(colors[3].Trim());
+                    B = Convert.ToInt32(colors[3].Trim());
 
-                Color backcolor = Color.FromArgb(R, G, B, A);
+                Color backcolor = Color.FromArgb(A, R, G, B);
 
                 if (ActConfig.MsgBackTransparent)
                 {

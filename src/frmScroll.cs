@@ -122,8 +122,7 @@ namespace QUANEDEX.CaltaNix
                             http.Method = "GET";
                             string result = http.SendRequest();
 
-                            string strRet = result;
-                            DataTable dt = JsonConvert.ToDataTable(strRet);
+                            DataTable dt = JsonConvert.ToDataTable(result);
                             if (dt != null && dt.Rows.Count > 0)
                             {
                                 hasdata = true;
@@ -351,9 +350,7 @@ namespace QUANEDEX.CaltaNix
 
                         // The move timer ticks every 15 ms. Pixels per tick come from
                         // ActConfig.Speed in t_Tick.
-                        int speed = 15;
-
-                        tmr.Interval = speed;
+                        tmr.Interval = 15;
 
                         // A non-null Tag marks the panel as busy from now until it leaves the
                         // screen.
@@ -648,7 +645,7 @@ namespace QUANEDEX.CaltaNix
                     }
                 }
 
-                hasPostion = !hasMatch ? true : false;
+                hasPostion = !hasMatch;
 
                 if (!hasMatch)
                 {
@@ -667,12 +664,12 @@ namespace QUANEDEX.CaltaNix
         {
             int size = 30;
 
-            // Random size from fs. Next(6) returns 0 to 5.
+            // Random size from fs.
             if (ActConfig.FontSizeRand)
             {
-                int idxq = new Random().Next(6);
-                if (idxq == 6)
-                    idxq = 5;
+                int idxq = new Random().Next(fs.Length);
+                if (idxq == fs.Length)
+                    idxq = fs.Length - 1;
                 if (idxq < 0)
                     idxq = 0;
                 size = fs[idxq];

@@ -782,11 +782,11 @@ namespace QUANEDEX.CaltaNix
             string nickname = dr["nickname"].ToString();
             string avatar = dr["avatar"].ToString();
 
-            int seqX = 5, seqY = 10;
+            int seqX = 5, picX = 10;
 
             Size HeaderLblSize = Size.Empty;
-            ScrollPic Htpthoto = null;
-            ScrollPic Ecpthoto = null;
+            ScrollPic headerPic = null;
+            ScrollPic msgPic = null;
             if (ActConfig.ShowNick)
             {
                 richTxt = nickname + ":" + richTxt;
@@ -810,20 +810,20 @@ namespace QUANEDEX.CaltaNix
 
             if (ActConfig.ShowHeaderImg && !string.IsNullOrEmpty(avatar))//加载头像
             {
-                Htpthoto = new ScrollPic();
-                // Pictures are placed at seqY and labels at seqX. Both advance together, with
+                headerPic = new ScrollPic();
+                // Pictures are placed at picX and labels at seqX. Both advance together, with
                 // pictures 5 px further right.
-                Point htpoint = new Point(seqY, 5);
+                Point htpoint = new Point(picX, 5);
                 int hdwh = HeaderLblSize.Height;
-                Htpthoto.Size = new Size(hdwh, hdwh);
-                Htpthoto.WaitOnLoad = false;
-                Htpthoto.LoadAsync(avatar);
+                headerPic.Size = new Size(hdwh, hdwh);
+                headerPic.WaitOnLoad = false;
+                headerPic.LoadAsync(avatar);
 
-                Htpthoto.SizeMode = PictureBoxSizeMode.StretchImage;
-                Htpthoto.Location = htpoint;
-                p.Controls.Add(Htpthoto);
-                seqX = seqX + Htpthoto.Size.Width + 5;
-                seqY = seqY + Htpthoto.Size.Width + 5;
+                headerPic.SizeMode = PictureBoxSizeMode.StretchImage;
+                headerPic.Location = htpoint;
+                p.Controls.Add(headerPic);
+                seqX = seqX + headerPic.Size.Width + 5;
+                picX = picX + headerPic.Size.Width + 5;
                 mstPanelHeight = HeaderLblSize.Height;
             }
 
@@ -887,7 +887,7 @@ namespace QUANEDEX.CaltaNix
                             else
                             {
                                 pc.Size = new Size(HeaderLblSize.Height * 3, HeaderLblSize.Height * 3);
-                                Ecpthoto = pc;
+                                msgPic = pc;
                             }
 
                             pc.WaitOnLoad = false;
@@ -899,14 +899,14 @@ namespace QUANEDEX.CaltaNix
                             // a 180 px picture that is 80 px.
                             if (!(ActConfig.ShowHeaderImg) && !(ActConfig.ShowNick))
                             {
-                                seqY += pc.Size.Height / 2 - 10;
+                                picX += pc.Size.Height / 2 - 10;
                                 seqX += pc.Size.Height / 2 - 10;
                             }
-                            pc.Location = new Point(seqY, 5);
+                            pc.Location = new Point(picX, 5);
 
                             mstPanelHeight = pc.Size.Height;
                             seqX += pc.Size.Width + 3;
-                            seqY += pc.Size.Width + 3;
+                            picX += pc.Size.Width + 3;
                         }
 
                         richTxt = richTxt.Substring(s.Length);
@@ -933,7 +933,7 @@ namespace QUANEDEX.CaltaNix
 
                     richTxt = richTxt.Substring(1);
                     seqX += plbl.Size.Width;
-                    seqY += plbl.Size.Width;
+                    picX += plbl.Size.Width;
                     if (plbl.Size.Height > mstPanelHeight)
                     {
                         mstPanelHeight = plbl.Size.Height;
@@ -943,17 +943,17 @@ namespace QUANEDEX.CaltaNix
 
             // Vertically centres labels and the avatar against the last large picture. A 60 px
             // label beside a 180 px picture gets top (180 - 60) / 2 + 5 = 65.
-            if (Ecpthoto != null)
+            if (msgPic != null)
             {
                 foreach (System.Windows.Forms.Control cx in p.Controls)
                     if (cx is ScrollLabel)
                     {
-                        cx.Top = (Ecpthoto.Size.Height - cx.Height) / 2 + 5;
+                        cx.Top = (msgPic.Size.Height - cx.Height) / 2 + 5;
                     }
-                if (Htpthoto != null)
-                    Htpthoto.Top = (Ecpthoto.Size.Height - Htpthoto.Height) / 2 + 5;
-                if (mstPanelHeight < Ecpthoto.Height)
-                    mstPanelHeight = Ecpthoto.Height;
+                if (headerPic != null)
+                    headerPic.Top = (msgPic.Size.Height - headerPic.Height) / 2 + 5;
+                if (mstPanelHeight < msgPic.Height)
+                    mstPanelHeight = msgPic.Height;
             }
             // For example, seqX 400 and height 60 give a 420 x 70 panel.
             p.Size = new Size(seqX + (mstPanelHeight/2)-10, mstPanelHeight + 10);

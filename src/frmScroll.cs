@@ -329,7 +329,7 @@ namespace QUANEDEX.CaltaNix
                             sp = new ScrollPanel();
                             sp.Padding = new System.Windows.Forms.Padding(5);
                             tmr = new Timer();
-                            tmr.Tick += new EventHandler(t_Tick);
+                            tmr.Tick += new EventHandler(tmr_Tick);
 
                             sp.AutoSize = true;
 
@@ -349,7 +349,7 @@ namespace QUANEDEX.CaltaNix
                         }
 
                         // The move timer ticks every 15 ms. Pixels per tick come from
-                        // ActConfig.Speed in t_Tick.
+                        // ActConfig.Speed in tmr_Tick.
                         tmr.Interval = 15;
 
                         // A non-null Tag marks the panel as busy from now until it leaves the
@@ -479,7 +479,7 @@ namespace QUANEDEX.CaltaNix
         /// Moves one panel by one step. Once it has fully left the screen, it frees the panel for
         /// reuse.
         /// </summary>
-        void t_Tick(object sender, EventArgs e)
+        void tmr_Tick(object sender, EventArgs e)
         {
             Timer tmr = sender as Timer;
             if (tmr != null)

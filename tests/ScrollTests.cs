@@ -138,11 +138,11 @@ namespace MessageWall.Tests
             Assert.All(pics, p => Assert.Equal(new System.Drawing.Size(h, h), p.Size));
             Assert.True(tmr.Enabled);
             Assert.Equal(width + 2, sp.Left);
-            Call(frm, "t_Tick", tmr, EventArgs.Empty);
+            Call(frm, "tmr_Tick", tmr, EventArgs.Empty);
             Assert.Equal(width + 2 - 7, sp.Left);
 
             sp.Left = -sp.Width;
-            Call(frm, "t_Tick", tmr, EventArgs.Empty);
+            Call(frm, "tmr_Tick", tmr, EventArgs.Empty);
             Assert.False(tmr.Enabled);
             Assert.Null(tmr.Tag);
 
@@ -156,7 +156,7 @@ namespace MessageWall.Tests
             Assert.Equal(3, pics.Count);
             Assert.Equal(new System.Drawing.Size(3 * h, 3 * h), pics[2].Size);
             Assert.Equal(-sp.Width - 2, sp.Left);
-            Call(frm, "t_Tick", tmr, EventArgs.Empty);
+            Call(frm, "tmr_Tick", tmr, EventArgs.Empty);
             Assert.Equal(-sp.Width - 2 + 7, sp.Left);
 
             for (int i = 0; i < 500 && pics.Any(p => p.Image == p.InitialImage); i++)
@@ -192,7 +192,7 @@ namespace MessageWall.Tests
             Assert.Same(second, parked.Single());
 
             first.Left = -first.Width;
-            Call(frm, "t_Tick", panels.Keys.Single(k => panels[k] == first), EventArgs.Empty);
+            Call(frm, "tmr_Tick", panels.Keys.Single(k => panels[k] == first), EventArgs.Empty);
             Call(frm, "timerPnl_Tick", null, EventArgs.Empty);
             Assert.Empty(parked);
             Assert.True(second.Timer.Enabled);

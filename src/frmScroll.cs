@@ -777,7 +777,6 @@ namespace QUANEDEX.CaltaNix
                 p.Controls[0].Dispose();
             if (oldfont != null)
                 oldfont.Dispose();
-            p.Controls.Clear();
             string richTxt = dr["content"].ToString();
             string nickname = dr["nickname"].ToString();
             string avatar = dr["avatar"].ToString();
